@@ -1,4 +1,3 @@
-using Step.Core;
 using System;
 using System.ComponentModel;
 using System.Drawing;
